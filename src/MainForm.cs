@@ -216,6 +216,11 @@ namespace Gusano
 				
 				// Each tick moves the segment at index a to the new point and puts the head there.
 				// a counts down to 1, then is reset to crear - 1.
+				if (a == 0)
+				{
+					a = crear - 1;
+				}
+				
 				if (a > 0)
 				{
 					// dire is 0 down, 1 right, 2 left, 3 up; 4 recentres on (90,90) after a
@@ -251,10 +256,6 @@ namespace Gusano
 					c = pun;
 					p = punto;
 					a = a - 1;
-				}
-				else
-				{
-					a = crear - 1;
 				}
 
 			}
