@@ -139,8 +139,7 @@ namespace Gusano
 		//Al crear un panel lo inicializamos
 		public void CrearCola()
 		{
-			// Adds nothing once all 80 slots of panel are filled, so a is then simply recomputed
-			// as crear - 1.
+			// Adds nothing once all 80 slots of panel are filled.
 			if (crear < 80)
 			{
 				panel[crear] = new Panel();
@@ -169,7 +168,11 @@ namespace Gusano
 			}
 			
 			// a indexes the segment the next tick will move; it is 0 while only the head exists.
-			a = crear - 1;					
+			// Part way through a cycle a stays, so the tail still moves next.
+			if (a == 0)
+			{
+				a = crear - 1;
+			}
 			
 		}
 		

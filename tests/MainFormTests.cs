@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -53,6 +54,18 @@ namespace Gusano.Tests
 			get { return ((Timer)typeof(MainForm).GetField("tiempo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(juego)).Enabled; }
 		}
 		
+		// True while the head and every blue segment are one chain of neighbouring cells.
+		bool Unido()
+		{
+			List<Point> celdas = Paneles(Color.Blue).Select(x => x.Location).Concat(new[] { Cabeza }).Distinct().ToList();
+			List<Point> unidas = new List<Point> { Cabeza };
+			for (int i = 0; i < unidas.Count; i++)
+			{
+				unidas.AddRange(celdas.Where(x => !unidas.Contains(x) && Math.Abs(x.X - unidas[i].X) + Math.Abs(x.Y - unidas[i].Y) == 10).ToList());
+			}
+			return unidas.Count == celdas.Count;
+		}
+		
 		// Steers the head onto the food, then ticks once more to eat it, moving away from the nearer edge.
 		void Comer()
 		{
@@ -100,6 +113,11 @@ namespace Gusano.Tests
 			Assert.Equal(2, Paneles(Color.Blue).Length);
 			Assert.True(raton.IsDisposed);
 			Assert.NotSame(raton, Paneles(Color.Yellow).Single());
+			for (int i = 0; i < 20; i++)
+			{
+				Comer();
+				Assert.True(Unido(), "comida " + i);
+			}
 		}
 		
 		[Fact]
