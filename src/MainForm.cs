@@ -182,8 +182,8 @@ namespace Gusano
 		{
 			// Both edges are excluded: X or Y of 0 or 190 ends the game, leaving 10 to 180 as
 			// playable cells on the 200x200 board.
-			if (panel[0].Location.X < LIMITE && panel[0].Location.Y < LIMITE && panel[0].Location.X > 0
-			    && panel[0].Location.Y > 0)
+			if (panel[0].Location.X < LIMITE && panel[0].Location.Y < LIMITE && panel[0].Location.X > LIMITECERO
+			    && panel[0].Location.Y > LIMITECERO)
 			{
 				return false;
 			}
