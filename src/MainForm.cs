@@ -15,7 +15,7 @@ namespace Gusano
 		private const int LIMITECERO= 0;
 		bool inicio = true;
 		private Panel raton= null;
-		int a = 0;
+		int siguiente = 0;
 		public Panel[] panel = new Panel[80];
 		int crear = 0;
 		int dire = 1;
@@ -84,7 +84,7 @@ namespace Gusano
 			
 			if (!inicio)
 			{
-				a = 0;
+				siguiente = 0;
 				borrarGusano();
 				dire = 4;
 			}
@@ -98,12 +98,12 @@ namespace Gusano
 				raton.Dispose();
 			}
 			
-			a = crear = 0;
+			siguiente = crear = 0;
 			
 			tiempo.Enabled = true;
 			tiempo.Start();
 			
-			// Called twice so the worm starts with a head and one segment, making a = 1 and
+			// Called twice so the worm starts with a head and one segment, making siguiente = 1 and
 			// letting the first tick move.
 			CrearCola();
 			PonerRaton();
@@ -167,11 +167,11 @@ namespace Gusano
 				
 			}
 			
-			// a indexes the segment the next tick will move; it is 0 while only the head exists.
-			// Part way through a cycle a stays, so the tail still moves next.
-			if (a == 0)
+			// siguiente indexes the segment the next tick will move; it is 0 while only the head exists.
+			// Part way through a cycle siguiente stays, so the tail still moves next.
+			if (siguiente == 0)
 			{
-				a = crear - 1;
+				siguiente = crear - 1;
 			}
 			
 		}
@@ -217,14 +217,14 @@ namespace Gusano
 					}
 				}
 				
-				// Each tick moves the segment at index a to the new point and puts the head there.
-				// a counts down to 1, then is reset to crear - 1.
-				if (a == 0)
+				// Each tick moves the segment at index siguiente to the new point and puts the head there.
+				// siguiente counts down to 1, then is reset to crear - 1.
+				if (siguiente == 0)
 				{
-					a = crear - 1;
+					siguiente = crear - 1;
 				}
 				
-				if (a > 0)
+				if (siguiente > 0)
 				{
 					// dire is 0 down, 1 right, 2 left, 3 up; 4 recentres on (90,90) after a
 					// restart.
@@ -252,13 +252,13 @@ namespace Gusano
 							break;
 					}
 					
-					panel[a].Location = punto;
-					punto = panel[a].Location;
+					panel[siguiente].Location = punto;
+					punto = panel[siguiente].Location;
 					panel[0].Location = punto;
 					pun = panel[0].Location;
 					c = pun;
 					p = punto;
-					a = a - 1;
+					siguiente = siguiente - 1;
 				}
 
 			}
