@@ -20,9 +20,8 @@ namespace Gusano
 		int crear = 0;
 		int dire = 1;
 		private Point punto;
-		public Point c;
-		public Point p;
-		private Point pun;
+		public Point puntoCabeza;
+		public Point puntoCola;
 		int conta = 0;
 		
 		public MainForm()
@@ -160,8 +159,8 @@ namespace Gusano
 				
 				if (crear > 0)
 				{
-					panel[crear].Location = p;
-					panel[0].Location = c;
+					panel[crear].Location = puntoCola;
+					panel[0].Location = puntoCabeza;
 				} 
 				crear = crear + 1;
 				
@@ -255,9 +254,8 @@ namespace Gusano
 					panel[siguiente].Location = punto;
 					punto = panel[siguiente].Location;
 					panel[0].Location = punto;
-					pun = panel[0].Location;
-					c = pun;
-					p = punto;
+					puntoCabeza = panel[0].Location;
+					puntoCola = punto;
 					siguiente = siguiente - 1;
 				}
 
