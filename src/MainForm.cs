@@ -102,7 +102,7 @@ namespace Gusano
 			tiempo.Enabled = true;
 			tiempo.Start();
 			
-			// Called twice so the worm starts with a head and one segment, making siguiente = 1 and
+			// Called twice so the worm starts with a head and one segment, so crear is 2,
 			// letting the first tick move.
 			CrearCola();
 			PonerRaton();
@@ -164,13 +164,6 @@ namespace Gusano
 				} 
 				crear = crear + 1;
 				
-			}
-			
-			// siguiente indexes the segment the next tick will move; it is 0 while only the head exists.
-			// Part way through a cycle siguiente stays, so the tail still moves next.
-			if (siguiente == 0)
-			{
-				siguiente = crear - 1;
 			}
 			
 		}
